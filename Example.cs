@@ -1,0 +1,15 @@
+// Does the engine's part: starts the effect and updates it for each value given.
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.UI.Extensions;
+
+var gameObject = new GameObject();
+var graphic = gameObject.AddComponent<MaskableGraphic>();
+var effect = gameObject.AddComponent<UIGrayscaleEffect>();
+gameObject.SendMessage("Start");
+foreach (var value in args)
+{
+	effect.SetGrayscale(float.Parse(value));
+	gameObject.SendMessage("Update");
+	Console.WriteLine(graphic.material["_Grayscale"]);
+}
