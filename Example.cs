@@ -1,10 +1,10 @@
-// Does the engine's part: starts the effect and updates it for each value given.
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
 
 var gameObject = new GameObject();
 var graphic = gameObject.AddComponent<MaskableGraphic>();
+var shared = graphic.material;
 var effect = gameObject.AddComponent<UIGrayscaleEffect>();
 gameObject.SendMessage("Start");
 foreach (var value in args)
@@ -13,3 +13,4 @@ foreach (var value in args)
 	gameObject.SendMessage("Update");
 	Console.WriteLine(graphic.material["_Grayscale"]);
 }
+Console.WriteLine(shared.Count);

@@ -31,6 +31,8 @@ namespace UnityEngine.UI.Extensions
             {
                 Debug.LogError("Please attach component to a Graphical UI component");
             }
+            else
+                mGraphic.material = new Material(mGraphic.material);
         }
 
         public void OnValidate()

@@ -8,7 +8,7 @@ namespace UnityEngine
 	public class RectTransform { }
 	public class MaterialPropertyBlock { }
 
-	public class Material : Dictionary<string, float>
+	public class Material(params Material[] source) : Dictionary<string, float>(source.SelectMany(m => m))
 	{
 		public void SetFloat(string name, float value) => this[name] = value;
 	}
